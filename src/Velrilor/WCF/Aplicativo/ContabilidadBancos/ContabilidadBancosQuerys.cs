@@ -20,16 +20,16 @@ namespace ContabilidadBancos
 
         public override string QueryGenerico(string llave, string campos, int modo, string printvaluecero, string camposRDL = "")
         {
-            string[] sv = llave.Split(',', '=');
-            string[] cv = campos.Split(',', '.');
+            string[] llaves = llave.Split(',', '=');
+            string[] camposTabla = campos.Split(',', '.');
             int i = 0;
-            foreach (string s in sv)
+            foreach (string s in llaves)
             {
-                sv[i] = s.Trim();
+                llaves[i] = s.Trim();
                 i++;
             }
 
-            agruparCampos(cv);
+            agruparCampos(camposTabla);
             getCamposTabla("Nom10001");
             getCamposTabla("Nom10002");
 
